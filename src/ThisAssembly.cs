@@ -1,6 +1,10 @@
 using System;
 using System.Reflection;
 
+[assembly: AssemblyVersion(ThisAssembly.AssemblyVersion)]
+[assembly: AssemblyFileVersion(ThisAssembly.AssemblyFileVersion)]
+[assembly: AssemblyInformationalVersion(ThisAssembly.AssemblyInformationalVersion)]
+
 internal static class ThisAssembly
 {
     /// <summary>
